@@ -17,6 +17,12 @@ namespace GeneXus.Programs {
       // Cleared before the status check so that a scan finding no row never leaves a flag from an
       // earlier record set to 1.
       RcdFound73 = 0;
+      ScanKeyLoad0173();
+    }
+    /// <summary>
+    /// Copies the current row of cursor 39 into the record fields and sets RcdFound73 when there is one.
+    /// </summary>
+    protected void ScanKeyLoad0173() {
       // A status of 101 means the cursor returned no row. In that case every field keeps its
       // previous value and only the flag changes.
       if ((pr_default.getStatus(39) != 101)) {
@@ -314,7 +320,7 @@ namespace GeneXus.Programs {
     /// Moves cursor 39 to its next row and reloads the record fields from it. This is used to step
     /// through invoices exchanged between companies.
     /// </summary>
-    protected void ScanKeyNext0173() {
+    public void ScanKeyNext0173() {
       pr_default.readNext(39);
       // The flag is cleared before loading, so it stays 0 when the cursor has no more rows unless
       // the load sets it again.
