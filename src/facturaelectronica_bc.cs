@@ -411,14 +411,134 @@ namespace GeneXus.Programs {
 
 		protected void InitializeNonKey0173( )
 		{
+			A426FECorreoReceptorPDF = A496FEIDDocOriginalSerie = A500FECARUCEmisor =
+				A501FECATipoDocMdte = A502FECAPais = A503FECADocMdte = A504FECANombreMdte =
+				A512FECertificadoThumbPrint = A542FEFacturaEstacionTrabajo =
+				A543FEFacturaUsuarioGenera = A315FEQRImageName = A422FEPDFType =
+				A316FEQRImageType = A421FEPDFName = A5FEIDDocSerie = A8FEIDDocTipoTraslado =
+				A521FEIDDOCTipoDocProp = A523FEIDDOCDocProp = A524FEIDDOCDocPropExt =
+				A525FEIDDOCRznSocType = A12FEIDDocFmaPago = A311FEIDDocClauVenta =
+				A312FEIDDocModVenta = A313FEIDDocViaTransp = A435FEIDDocInfoAdicionalDoc =
+				A517FEIDDOCSecProf = A14FEEMIRUCEmisor = A15FEEMIRznSoc = A16FEEMINomComercial =
+				A17FEEMIGiroEmis = A19FEEMICorreoEmisor = A20FEEMIEmiSucursal = A22FEEMIDomFiscal =
+				A23FEEMICiudad = A24FEEMIDepartamento = A436FEEMIInfoAdicionalEmisor =
+				A25FERECTipoDocRecep = A27FERECDocRecep = A28FERECRznSocRecep = A29FERECDirRecep =
+				A30FERECCiudadRecep = A31FERECDeptoRecep = A296FERECPaisRecep =
+				A33FERECInfoAdicional = A297FERECLugarDestEnt = A34FETOTTpoMoneda =
+				A103FECabEstadoFactura = A528FECAECausalCAEEsp = A403FECFRucEmisor =
+				A404FECFTipoDocMdte = A405FECFPais = A406FECFDocMdte = A407FECFNombreMdte =
+				A154FEError = A156FEXMLFirmadoSinSobre = A209FEXMLFirmadoSinSobreAdenda =
+				A179FEAdenda = A180FECorreoReceptor = A231FEHash = A259FEQRLink =
+				A232FEEstadoEntreEmpresas = A314FEQRImage = A420FEPDF = A314FEQRImage_Filetype =
+				A314FEQRImage_Filename = A420FEPDF_Filetype = A420FEPDF_Filename = "";
+			A428FECorreoReceptorMailMensajeID = A321FEFacturaIdUnico = A378FEIDUnico =
+				A495FEIDDocOriginalTipoCFE = A497FEIDDocOriginalNro = A157SobreId = A236SobreEEId =
+				A4FEIDDocTipoCFE = A6FEIDDocNro = A571FEIDDocNroInterno = A522FEIDDOCCodPaisProp =
+				A21FEEMICdgDGISucur = A26FERECCodPaisRecep = A32FERECCP = A298FERECCompraId =
+				A50FETOTCantLinDet = A107FECAENA = A105FECAEDnro = A106FECAEHnro = A340FENroOrdId =
+				A341FENroOrdIdEE = 0;
+			A613FEREPTpoCambio = A11FEIDDocMntBruto = A35FETOTTpoCambio = A36FETOTMntNoGrv =
+				A37FETOTMntExpoyAsim = A38FETOTMntImpuestoPerc = A39FETOTMntIVaenSusp =
+				A40FETOTMntNetoIvaTasaMin = A41FETOTMntNetoIVATasaBasica = A42FETOTMntNetoIVAOtra =
+				A43FETOTIVATasaMin = A44FETOTIVATasaBasica = A45FETOTMntIVATasaMin =
+				A46FETOTMntIVATasaBasica = A47FETOTMntIVAOtra = A48FETOTMntTotal =
+				A49FETOTMntTotRetenido = A433FETOTMntTotCredFisc = A54FETOTMontoNF =
+				A55FETOTMntPagar = 0;
+			A7FEIDDocFchEmis = A572FEIDDocFchValor = A9FEIDDocPeriodoDesde =
+				A10FEIDDocPeriodoHasta = A13FEIDDocFchVenc = A102FECabTmstFirma =
+				A104FECabFechaResumen = A108FECAEFA = A109FECAEFVD = DateTime.MinValue;
+			A427FECorreoReceptorPDFEnviado = A324FEFacturaSincronizada =
+				A493FEFacturaSincornizadaInstalaci = A344FEFinInterfase =
+				A384FERespuestaConfirmada = A494FECompSolucionado = A505FECAEncriptada =
+				A513FEFacturaEnUso = A520FEIDDOCIndPropiedadType = A516FEIDDOCIndIVAalDiaType =
+				A518FEIDDOCIndPagCta3ros = A519FEIDDOCIndCobPropia =
+				A587FEIDDOCIndCompraMEReventa = A224FECabAptaResumen = A225FECabSuperaTope =
+				A527FECAEEspecial = A310FEFacturaEsExterna = n426FECorreoReceptorPDF =
+				n427FECorreoReceptorPDFEnviado = n428FECorreoReceptorMailMensajeID =
+				n321FEFacturaIdUnico = n324FEFacturaSincronizada =
+				n493FEFacturaSincornizadaInstalaci = n344FEFinInterfase = n378FEIDUnico =
+				n384FERespuestaConfirmada = n494FECompSolucionado = n495FEIDDocOriginalTipoCFE =
+				n496FEIDDocOriginalSerie = n497FEIDDocOriginalNro = n500FECARUCEmisor =
+				n501FECATipoDocMdte = n502FECAPais = n503FECADocMdte = n504FECANombreMdte =
+				n505FECAEncriptada = n512FECertificadoThumbPrint = n513FEFacturaEnUso =
+				n542FEFacturaEstacionTrabajo = n543FEFacturaUsuarioGenera = n613FEREPTpoCambio =
+				n315FEQRImageName = n422FEPDFType = n316FEQRImageType = n421FEPDFName =
+				n157SobreId = n236SobreEEId = n4FEIDDocTipoCFE = n5FEIDDocSerie = n6FEIDDocNro =
+				n571FEIDDocNroInterno = n7FEIDDocFchEmis = n572FEIDDocFchValor =
+				n8FEIDDocTipoTraslado = n520FEIDDOCIndPropiedadType = n521FEIDDOCTipoDocProp =
+				n522FEIDDOCCodPaisProp = n523FEIDDOCDocProp = n524FEIDDOCDocPropExt =
+				n525FEIDDOCRznSocType = n9FEIDDocPeriodoDesde = n10FEIDDocPeriodoHasta =
+				n11FEIDDocMntBruto = n12FEIDDocFmaPago = n13FEIDDocFchVenc = n311FEIDDocClauVenta =
+				n312FEIDDocModVenta = n313FEIDDocViaTransp = n435FEIDDocInfoAdicionalDoc =
+				n516FEIDDOCIndIVAalDiaType = n517FEIDDOCSecProf = n518FEIDDOCIndPagCta3ros =
+				n519FEIDDOCIndCobPropia = n587FEIDDOCIndCompraMEReventa = n14FEEMIRUCEmisor =
+				n15FEEMIRznSoc = n16FEEMINomComercial = n17FEEMIGiroEmis = n19FEEMICorreoEmisor =
+				n20FEEMIEmiSucursal = n21FEEMICdgDGISucur = n22FEEMIDomFiscal = n23FEEMICiudad =
+				n24FEEMIDepartamento = n436FEEMIInfoAdicionalEmisor = n25FERECTipoDocRecep =
+				n26FERECCodPaisRecep = n27FERECDocRecep = n28FERECRznSocRecep = n29FERECDirRecep =
+				n30FERECCiudadRecep = n31FERECDeptoRecep = n296FERECPaisRecep = n32FERECCP =
+				n33FERECInfoAdicional = n297FERECLugarDestEnt = n298FERECCompraId =
+				n34FETOTTpoMoneda = n35FETOTTpoCambio = n36FETOTMntNoGrv = n37FETOTMntExpoyAsim =
+				n38FETOTMntImpuestoPerc = n39FETOTMntIVaenSusp = n40FETOTMntNetoIvaTasaMin =
+				n41FETOTMntNetoIVATasaBasica = n42FETOTMntNetoIVAOtra = n43FETOTIVATasaMin =
+				n44FETOTIVATasaBasica = n45FETOTMntIVATasaMin = n46FETOTMntIVATasaBasica =
+				n47FETOTMntIVAOtra = n48FETOTMntTotal = n49FETOTMntTotRetenido =
+				n433FETOTMntTotCredFisc = n50FETOTCantLinDet = n54FETOTMontoNF = n55FETOTMntPagar =
+				n102FECabTmstFirma = n103FECabEstadoFactura = n224FECabAptaResumen =
+				n104FECabFechaResumen = n225FECabSuperaTope = n107FECAENA = n105FECAEDnro =
+				n106FECAEHnro = n108FECAEFA = n109FECAEFVD = n527FECAEEspecial =
+				n528FECAECausalCAEEsp = n403FECFRucEmisor = n404FECFTipoDocMdte = n405FECFPais =
+				n406FECFDocMdte = n407FECFNombreMdte = n154FEError = n156FEXMLFirmadoSinSobre =
+				n209FEXMLFirmadoSinSobreAdenda = n340FENroOrdId = n341FENroOrdIdEE = n179FEAdenda =
+				n180FECorreoReceptor = n231FEHash = n259FEQRLink = n232FEEstadoEntreEmpresas =
+				n310FEFacturaEsExterna = n314FEQRImage = n420FEPDF = false;
 		}
 
 		protected void GetKey0173( )
 		{
+			pr_default.execute(27, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
+			if ( (pr_default.getStatus(27) != 101) )
+			{
+				RcdFound73 = 1;
+			}
+			else
+			{
+				RcdFound73 = 0;
+			}
+			pr_default.close(27);
 		}
 
 		protected void CONFIRM_010( )
 		{
+			if ( AnyError == 0 )
+			{
+				IsConfirmed = 1;
+			}
+		}
+
+		/// <summary>
+		/// Decides insert or update from the key and runs that mode's check. A caller that set
+		/// Gx_mode to DLT keeps it and gets the delete check.
+		/// </summary>
+		public void Check( )
+		{
+			if ( Gx_mode == "DLT" )
+			{
+				getByPrimaryKey( ) ;
+				delete_Check( ) ;
+			}
+			else
+			{
+				getEqualNoModal( ) ;
+				if ( Gx_mode == "INS" )
+				{
+					insert_Check( ) ;
+				}
+				else
+				{
+					update_Check( ) ;
+				}
+			}
 		}
 
 		// Cursors 27 and 39 read one invoice header by company, registration date and header id.

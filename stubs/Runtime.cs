@@ -30,6 +30,7 @@ namespace GeneXus.Http {
 namespace GeneXus.Utils {
 	public interface IGxSilentTrn
 	{
+		void Check( );
 	}
 }
 

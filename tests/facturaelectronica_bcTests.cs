@@ -42,4 +42,44 @@ public class facturaelectronica_bcTests
 		invoice.ScanKeyStart0173();
 		Assert.Equal(0, invoice.RcdFound73);
 	}
+
+	[Fact]
+	public void CheckOfAnExistingKeyIsAnUpdateWithTheRowsValues( )
+	{
+		facturaelectronica_bc invoice = Open();
+		invoice.Check();
+		Assert.Equal("UPD", invoice.Gx_mode);
+		Assert.Equal(1, invoice.RcdFound73);
+		Assert.Equal("A", invoice.A5FEIDDocSerie);
+		Assert.Equal(0, invoice.AnyError);
+	}
+
+	[Fact]
+	public void CheckOfAMissingKeyAfterAReadIsAnInsertWithTheNonKeyFieldsReset( )
+	{
+		facturaelectronica_bc invoice = Open();
+		invoice.Check();
+		invoice.A3FECabId = 8;
+		invoice.Check();
+		Assert.Equal("INS", invoice.Gx_mode);
+		Assert.Equal(0, invoice.RcdFound73);
+		Assert.Equal(8, invoice.A3FECabId);
+		Assert.Equal("", invoice.A5FEIDDocSerie);
+		Assert.Equal(DateTime.MinValue, invoice.A7FEIDDocFchEmis);
+		Assert.Equal(0m, invoice.A48FETOTMntTotal);
+		Assert.False(invoice.A513FEFacturaEnUso);
+		Assert.False(invoice.n180FECorreoReceptor);
+		Assert.Equal(0, invoice.AnyError);
+	}
+
+	[Fact]
+	public void CheckOfADeleteRequestStaysDelete( )
+	{
+		facturaelectronica_bc invoice = Open();
+		invoice.Gx_mode = "DLT";
+		invoice.Check();
+		Assert.Equal("DLT", invoice.Gx_mode);
+		Assert.Equal("A", invoice.A5FEIDDocSerie);
+		Assert.Equal(0, invoice.AnyError);
+	}
 }
