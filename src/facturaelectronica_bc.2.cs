@@ -84,16 +84,16 @@ namespace GeneXus.Programs {
         n315FEQRImageName = BC000141_n315FEQRImageName[0];
         // The upload file-type and file-name fields are derived from the stored QR and PDF columns
         // rather than read from their own columns, so they always follow the values loaded here.
-        A314FEQRImage_Filetype = A315FEQRImageName;
+        A314FEQRImage_Filename = A315FEQRImageName;
         A422FEPDFType = BC000141_A422FEPDFType[0];
         n422FEPDFType = BC000141_n422FEPDFType[0];
         A420FEPDF_Filetype = A422FEPDFType;
         A316FEQRImageType = BC000141_A316FEQRImageType[0];
         n316FEQRImageType = BC000141_n316FEQRImageType[0];
-        // The file-name field for the QR image is taken from the QR type column, and the PDF file
-        // name is taken from the PDF name column. Any change to one of these pairings must keep
-        // the matching assignment in step.
-        A314FEQRImage_Filename = A316FEQRImageType;
+        // The file-type field for the QR image is taken from the QR type column, like the PDF file
+        // type from the PDF type column. Any change to one of these pairings must keep the
+        // matching assignment in step.
+        A314FEQRImage_Filetype = A316FEQRImageType;
         A421FEPDFName = BC000141_A421FEPDFName[0];
         n421FEPDFName = BC000141_n421FEPDFName[0];
         A420FEPDF_Filename = A421FEPDFName;

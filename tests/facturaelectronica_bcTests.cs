@@ -36,6 +36,10 @@ public class facturaelectronica_bcTests
 		Assert.True(invoice.A513FEFacturaEnUso);
 		Assert.False(invoice.n5FEIDDocSerie);
 		Assert.True(invoice.n180FECorreoReceptor);
+		Assert.Equal("png", invoice.A314FEQRImage_Filetype);
+		Assert.Equal("qr.png", invoice.A314FEQRImage_Filename);
+		Assert.Equal("pdf", invoice.A420FEPDF_Filetype);
+		Assert.Equal("f.pdf", invoice.A420FEPDF_Filename);
 		invoice.ScanKeyNext0173();
 		Assert.Equal(0, invoice.RcdFound73);
 		invoice.A3FECabId = 8;
@@ -51,6 +55,8 @@ public class facturaelectronica_bcTests
 		Assert.Equal("UPD", invoice.Gx_mode);
 		Assert.Equal(1, invoice.RcdFound73);
 		Assert.Equal("A", invoice.A5FEIDDocSerie);
+		Assert.Equal("png", invoice.A314FEQRImage_Filetype);
+		Assert.Equal("qr.png", invoice.A314FEQRImage_Filename);
 		Assert.Equal(0, invoice.AnyError);
 	}
 
